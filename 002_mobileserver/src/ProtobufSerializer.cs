@@ -41,7 +41,7 @@ namespace mobile.server
         /// Dispatches on the key from GetKeyImpl. An unknown key, including -1, falls to default
         /// and writes nothing, with no exception.
         /// </summary>
-        protected internal override void Serialize(int key, object value, global::ProtoBuf.ProtoWriter dest)
+        protected override void Serialize(int key, object value, global::ProtoBuf.ProtoWriter dest)
         {
             switch (key)
             {
@@ -80,19 +80,19 @@ namespace mobile.server
                 global::ProtoBuf.ProtoWriter.WriteBytes(obj.routes, dest);
             }
             // The enum field is always written, even when it holds the value mapped to 0
-            // (SERVER_IS_BUSY). The reader therefore always sees an explicit type.
+            // (BUSY). The reader therefore always sees an explicit type.
             var value__ = obj.type;
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
             // Only the six listed values are accepted. Any other numeric value cast into the enum
             // throws here rather than reaching the peer.
             switch(value__)
             {
-                case global::mobile.server.ConnectServerReply.ReplyType.SERVER_IS_BUSY: global::ProtoBuf.ProtoWriter.WriteInt32((int)global::mobile.server.ConnectServerReply.ReplyType.SERVER_IS_BUSY, dest); break;
-                case global::mobile.server.ConnectServerReply.ReplyType.SERVER_IS_NOT_READY: global::ProtoBuf.ProtoWriter.WriteInt32((int)global::mobile.server.ConnectServerReply.ReplyType.SERVER_IS_NOT_READY, dest); break;
-                case global::mobile.server.ConnectServerReply.ReplyType.SERVER_IS_RELOGIN: global::ProtoBuf.ProtoWriter.WriteInt32((int)global::mobile.server.ConnectServerReply.ReplyType.SERVER_IS_RELOGIN, dest); break;
-                case global::mobile.server.ConnectServerReply.ReplyType.CLIENT_IS_ALREADY: global::ProtoBuf.ProtoWriter.WriteInt32((int)global::mobile.server.ConnectServerReply.ReplyType.CLIENT_IS_ALREADY, dest); break;
-                case global::mobile.server.ConnectServerReply.ReplyType.CLIENT_IS_PLAYING: global::ProtoBuf.ProtoWriter.WriteInt32((int)global::mobile.server.ConnectServerReply.ReplyType.CLIENT_IS_PLAYING, dest); break;
-                case global::mobile.server.ConnectServerReply.ReplyType.AUTHENTICATION_FAILED: global::ProtoBuf.ProtoWriter.WriteInt32((int)global::mobile.server.ConnectServerReply.ReplyType.AUTHENTICATION_FAILED, dest); break;
+                case global::mobile.server.ConnectServerReply.ReplyType.BUSY: global::ProtoBuf.ProtoWriter.WriteInt32((int)global::mobile.server.ConnectServerReply.ReplyType.BUSY, dest); break;
+                case global::mobile.server.ConnectServerReply.ReplyType.CONNECTED: global::ProtoBuf.ProtoWriter.WriteInt32((int)global::mobile.server.ConnectServerReply.ReplyType.CONNECTED, dest); break;
+                case global::mobile.server.ConnectServerReply.ReplyType.RECONNECT_SUCCEEDED: global::ProtoBuf.ProtoWriter.WriteInt32((int)global::mobile.server.ConnectServerReply.ReplyType.RECONNECT_SUCCEEDED, dest); break;
+                case global::mobile.server.ConnectServerReply.ReplyType.RECONNECT_FAILED: global::ProtoBuf.ProtoWriter.WriteInt32((int)global::mobile.server.ConnectServerReply.ReplyType.RECONNECT_FAILED, dest); break;
+                case global::mobile.server.ConnectServerReply.ReplyType.FORBIDDEN: global::ProtoBuf.ProtoWriter.WriteInt32((int)global::mobile.server.ConnectServerReply.ReplyType.FORBIDDEN, dest); break;
+                case global::mobile.server.ConnectServerReply.ReplyType.MAX_CONNECTION: global::ProtoBuf.ProtoWriter.WriteInt32((int)global::mobile.server.ConnectServerReply.ReplyType.MAX_CONNECTION, dest); break;
                 default: global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, value__); break;
             }
             if(obj.entityid != null)
@@ -118,12 +118,12 @@ namespace mobile.server
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
             switch(value__)
             {
-                case global::mobile.server.ConnectServerReply.ReplyType.SERVER_IS_BUSY: global::ProtoBuf.ProtoWriter.WriteInt32((int)global::mobile.server.ConnectServerReply.ReplyType.SERVER_IS_BUSY, dest); break;
-                case global::mobile.server.ConnectServerReply.ReplyType.SERVER_IS_NOT_READY: global::ProtoBuf.ProtoWriter.WriteInt32((int)global::mobile.server.ConnectServerReply.ReplyType.SERVER_IS_NOT_READY, dest); break;
-                case global::mobile.server.ConnectServerReply.ReplyType.SERVER_IS_RELOGIN: global::ProtoBuf.ProtoWriter.WriteInt32((int)global::mobile.server.ConnectServerReply.ReplyType.SERVER_IS_RELOGIN, dest); break;
-                case global::mobile.server.ConnectServerReply.ReplyType.CLIENT_IS_ALREADY: global::ProtoBuf.ProtoWriter.WriteInt32((int)global::mobile.server.ConnectServerReply.ReplyType.CLIENT_IS_ALREADY, dest); break;
-                case global::mobile.server.ConnectServerReply.ReplyType.CLIENT_IS_PLAYING: global::ProtoBuf.ProtoWriter.WriteInt32((int)global::mobile.server.ConnectServerReply.ReplyType.CLIENT_IS_PLAYING, dest); break;
-                case global::mobile.server.ConnectServerReply.ReplyType.AUTHENTICATION_FAILED: global::ProtoBuf.ProtoWriter.WriteInt32((int)global::mobile.server.ConnectServerReply.ReplyType.AUTHENTICATION_FAILED, dest); break;
+                case global::mobile.server.ConnectServerReply.ReplyType.BUSY: global::ProtoBuf.ProtoWriter.WriteInt32((int)global::mobile.server.ConnectServerReply.ReplyType.BUSY, dest); break;
+                case global::mobile.server.ConnectServerReply.ReplyType.CONNECTED: global::ProtoBuf.ProtoWriter.WriteInt32((int)global::mobile.server.ConnectServerReply.ReplyType.CONNECTED, dest); break;
+                case global::mobile.server.ConnectServerReply.ReplyType.RECONNECT_SUCCEEDED: global::ProtoBuf.ProtoWriter.WriteInt32((int)global::mobile.server.ConnectServerReply.ReplyType.RECONNECT_SUCCEEDED, dest); break;
+                case global::mobile.server.ConnectServerReply.ReplyType.RECONNECT_FAILED: global::ProtoBuf.ProtoWriter.WriteInt32((int)global::mobile.server.ConnectServerReply.ReplyType.RECONNECT_FAILED, dest); break;
+                case global::mobile.server.ConnectServerReply.ReplyType.FORBIDDEN: global::ProtoBuf.ProtoWriter.WriteInt32((int)global::mobile.server.ConnectServerReply.ReplyType.FORBIDDEN, dest); break;
+                case global::mobile.server.ConnectServerReply.ReplyType.MAX_CONNECTION: global::ProtoBuf.ProtoWriter.WriteInt32((int)global::mobile.server.ConnectServerReply.ReplyType.MAX_CONNECTION, dest); break;
                 default: global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, value__); break;
             }
         }
@@ -136,12 +136,12 @@ namespace mobile.server
             var field = source.ReadInt32();
             switch (field)
             {
-                case 0: return global::mobile.server.ConnectServerReply.ReplyType.SERVER_IS_BUSY;
-                case 1: return global::mobile.server.ConnectServerReply.ReplyType.SERVER_IS_NOT_READY;
-                case 2: return global::mobile.server.ConnectServerReply.ReplyType.SERVER_IS_RELOGIN;
-                case 3: return global::mobile.server.ConnectServerReply.ReplyType.CLIENT_IS_ALREADY;
-                case 4: return global::mobile.server.ConnectServerReply.ReplyType.CLIENT_IS_PLAYING;
-                case 5: return global::mobile.server.ConnectServerReply.ReplyType.AUTHENTICATION_FAILED;
+                case 0: return global::mobile.server.ConnectServerReply.ReplyType.BUSY;
+                case 1: return global::mobile.server.ConnectServerReply.ReplyType.CONNECTED;
+                case 2: return global::mobile.server.ConnectServerReply.ReplyType.RECONNECT_SUCCEEDED;
+                case 3: return global::mobile.server.ConnectServerReply.ReplyType.RECONNECT_FAILED;
+                case 4: return global::mobile.server.ConnectServerReply.ReplyType.FORBIDDEN;
+                case 5: return global::mobile.server.ConnectServerReply.ReplyType.MAX_CONNECTION;
                 default:
                     source.ThrowEnumException(typeof(global::mobile.server.ConnectServerReply.ReplyType), field);
                     // Only there to satisfy the compiler, because ThrowEnumException throws.
@@ -157,16 +157,16 @@ namespace mobile.server
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, dest);
                 global::ProtoBuf.ProtoWriter.WriteBytes(obj.routes, dest);
             }
-            // As with the reply type, the request type is always written, so FAST (0) still
+            // As with the reply type, the request type is always written, so NEW_CONNECTION (0) still
             // appears on the wire.
             var value__ = obj.type;
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
-            // Only FAST, REQLOGIN and RELOGIN are accepted. Any other value throws.
+            // Only NEW_CONNECTION, RE_CONNECTION and BIND_AVATAR are accepted. Any other value throws.
             switch(value__)
             {
-                case global::mobile.server.ConnectServerRequest.RequestType.FAST: global::ProtoBuf.ProtoWriter.WriteInt32((int)global::mobile.server.ConnectServerRequest.RequestType.FAST, dest); break;
-                case global::mobile.server.ConnectServerRequest.RequestType.REQLOGIN: global::ProtoBuf.ProtoWriter.WriteInt32((int)global::mobile.server.ConnectServerRequest.RequestType.REQLOGIN, dest); break;
-                case global::mobile.server.ConnectServerRequest.RequestType.RELOGIN: global::ProtoBuf.ProtoWriter.WriteInt32((int)global::mobile.server.ConnectServerRequest.RequestType.RELOGIN, dest); break;
+                case global::mobile.server.ConnectServerRequest.RequestType.NEW_CONNECTION: global::ProtoBuf.ProtoWriter.WriteInt32((int)global::mobile.server.ConnectServerRequest.RequestType.NEW_CONNECTION, dest); break;
+                case global::mobile.server.ConnectServerRequest.RequestType.RE_CONNECTION: global::ProtoBuf.ProtoWriter.WriteInt32((int)global::mobile.server.ConnectServerRequest.RequestType.RE_CONNECTION, dest); break;
+                case global::mobile.server.ConnectServerRequest.RequestType.BIND_AVATAR: global::ProtoBuf.ProtoWriter.WriteInt32((int)global::mobile.server.ConnectServerRequest.RequestType.BIND_AVATAR, dest); break;
                 default: global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, value__); break;
             }
             if(obj.deviceid != null)
@@ -192,9 +192,9 @@ namespace mobile.server
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
             switch(value__)
             {
-                case global::mobile.server.ConnectServerRequest.RequestType.FAST: global::ProtoBuf.ProtoWriter.WriteInt32((int)global::mobile.server.ConnectServerRequest.RequestType.FAST, dest); break;
-                case global::mobile.server.ConnectServerRequest.RequestType.REQLOGIN: global::ProtoBuf.ProtoWriter.WriteInt32((int)global::mobile.server.ConnectServerRequest.RequestType.REQLOGIN, dest); break;
-                case global::mobile.server.ConnectServerRequest.RequestType.RELOGIN: global::ProtoBuf.ProtoWriter.WriteInt32((int)global::mobile.server.ConnectServerRequest.RequestType.RELOGIN, dest); break;
+                case global::mobile.server.ConnectServerRequest.RequestType.NEW_CONNECTION: global::ProtoBuf.ProtoWriter.WriteInt32((int)global::mobile.server.ConnectServerRequest.RequestType.NEW_CONNECTION, dest); break;
+                case global::mobile.server.ConnectServerRequest.RequestType.RE_CONNECTION: global::ProtoBuf.ProtoWriter.WriteInt32((int)global::mobile.server.ConnectServerRequest.RequestType.RE_CONNECTION, dest); break;
+                case global::mobile.server.ConnectServerRequest.RequestType.BIND_AVATAR: global::ProtoBuf.ProtoWriter.WriteInt32((int)global::mobile.server.ConnectServerRequest.RequestType.BIND_AVATAR, dest); break;
                 default: global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, value__); break;
             }
         }
@@ -203,9 +203,9 @@ namespace mobile.server
             var field = source.ReadInt32();
             switch (field)
             {
-                case 0: return global::mobile.server.ConnectServerRequest.RequestType.FAST;
-                case 1: return global::mobile.server.ConnectServerRequest.RequestType.REQLOGIN;
-                case 2: return global::mobile.server.ConnectServerRequest.RequestType.RELOGIN;
+                case 0: return global::mobile.server.ConnectServerRequest.RequestType.NEW_CONNECTION;
+                case 1: return global::mobile.server.ConnectServerRequest.RequestType.RE_CONNECTION;
+                case 2: return global::mobile.server.ConnectServerRequest.RequestType.BIND_AVATAR;
                 default:
                     source.ThrowEnumException(typeof(global::mobile.server.ConnectServerRequest.RequestType), field);
                     return default;
@@ -420,7 +420,7 @@ namespace mobile.server
         }
         internal static object _12(object value, global::ProtoBuf.ProtoReader source) => value is not null ? Read((global::mobile.server.ServerInfo.SvrType)value, source) : Read(default(global::mobile.server.ServerInfo.SvrType), source);
         /// <summary>
-        /// GATE is the only accepted value. Since it maps to 1, the enum's zero value is rejected
+        /// NormalServer is the only accepted value. Since it maps to 1, the enum's zero value is rejected
         /// on both write and read.
         /// </summary>
         private static void Write(global::mobile.server.ServerInfo.SvrType value__, global::ProtoBuf.ProtoWriter dest)
@@ -428,7 +428,7 @@ namespace mobile.server
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
             switch(value__)
             {
-                case global::mobile.server.ServerInfo.SvrType.GATE: global::ProtoBuf.ProtoWriter.WriteInt32((int)global::mobile.server.ServerInfo.SvrType.GATE, dest); break;
+                case global::mobile.server.ServerInfo.SvrType.NormalServer: global::ProtoBuf.ProtoWriter.WriteInt32((int)global::mobile.server.ServerInfo.SvrType.NormalServer, dest); break;
                 default: global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, value__); break;
             }
         }
@@ -437,7 +437,7 @@ namespace mobile.server
             var field = source.ReadInt32();
             switch (field)
             {
-                case 1: return global::mobile.server.ServerInfo.SvrType.GATE;
+                case 1: return global::mobile.server.ServerInfo.SvrType.NormalServer;
                 default:
                     source.ThrowEnumException(typeof(global::mobile.server.ServerInfo.SvrType), field);
                     return default;
@@ -495,7 +495,7 @@ namespace mobile.server
         /// Keys match knownTypes indexes, the same as in Serialize. The enum keys (1, 3, 12) go
         /// through the null-tolerant wrappers. An unknown key returns null instead of throwing.
         /// </summary>
-        protected internal override object Deserialize(int key, object value, global::ProtoBuf.ProtoReader source)
+        protected override object Deserialize(int key, object value, global::ProtoBuf.ProtoReader source)
         {
             switch (key)
             {
@@ -541,12 +541,12 @@ namespace mobile.server
                     var value__ = source.ReadInt32();
                     switch (value__)
                     {
-                        case 0: obj.type = global::mobile.server.ConnectServerReply.ReplyType.SERVER_IS_BUSY; break;
-                        case 1: obj.type = global::mobile.server.ConnectServerReply.ReplyType.SERVER_IS_NOT_READY; break;
-                        case 2: obj.type = global::mobile.server.ConnectServerReply.ReplyType.SERVER_IS_RELOGIN; break;
-                        case 3: obj.type = global::mobile.server.ConnectServerReply.ReplyType.CLIENT_IS_ALREADY; break;
-                        case 4: obj.type = global::mobile.server.ConnectServerReply.ReplyType.CLIENT_IS_PLAYING; break;
-                        case 5: obj.type = global::mobile.server.ConnectServerReply.ReplyType.AUTHENTICATION_FAILED; break;
+                        case 0: obj.type = global::mobile.server.ConnectServerReply.ReplyType.BUSY; break;
+                        case 1: obj.type = global::mobile.server.ConnectServerReply.ReplyType.CONNECTED; break;
+                        case 2: obj.type = global::mobile.server.ConnectServerReply.ReplyType.RECONNECT_SUCCEEDED; break;
+                        case 3: obj.type = global::mobile.server.ConnectServerReply.ReplyType.RECONNECT_FAILED; break;
+                        case 4: obj.type = global::mobile.server.ConnectServerReply.ReplyType.FORBIDDEN; break;
+                        case 5: obj.type = global::mobile.server.ConnectServerReply.ReplyType.MAX_CONNECTION; break;
                         default: source.ThrowEnumException(typeof(global::mobile.server.ConnectServerReply.ReplyType), value__); break;
                     }
                     break;
@@ -585,9 +585,9 @@ namespace mobile.server
                     var value__ = source.ReadInt32();
                     switch (value__)
                     {
-                        case 0: obj.type = global::mobile.server.ConnectServerRequest.RequestType.FAST; break;
-                        case 1: obj.type = global::mobile.server.ConnectServerRequest.RequestType.REQLOGIN; break;
-                        case 2: obj.type = global::mobile.server.ConnectServerRequest.RequestType.RELOGIN; break;
+                        case 0: obj.type = global::mobile.server.ConnectServerRequest.RequestType.NEW_CONNECTION; break;
+                        case 1: obj.type = global::mobile.server.ConnectServerRequest.RequestType.RE_CONNECTION; break;
+                        case 2: obj.type = global::mobile.server.ConnectServerRequest.RequestType.BIND_AVATAR; break;
                         default: source.ThrowEnumException(typeof(global::mobile.server.ConnectServerRequest.RequestType), value__); break;
                     }
                     break;
