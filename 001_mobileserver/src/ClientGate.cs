@@ -6,8 +6,8 @@ using ProtoBuf;
 namespace mobile.server
 {
 	/// <summary>
-	/// Wire-level wrapper for an opaque byte payload; field 1 is required, so protobuf-net rejects
-	/// a serialized instance whose encryptstr is null.
+	/// Wire-level wrapper for an opaque byte payload; field 1 is required, yet a null encryptstr is
+	/// left off the wire and nothing throws, so set it before serializing.
 	/// </summary>
 	[System.Serializable]
 	[ProtoContract(Name=@"EncryptString")]
@@ -61,7 +61,7 @@ namespace mobile.server
 	
 	/// <summary>
 	/// All four fields are required, so every one must be set before serializing, including both
-	/// padding arrays (an empty array is allowed, null is not).
+	/// padding arrays: an empty array is sent, a null one is left off the wire and nothing throws.
 	/// </summary>
 	[System.Serializable]
 	[ProtoContract(Name=@"SessionKey")]
@@ -310,7 +310,7 @@ namespace mobile.server
 	}
 	
 	/// <summary>
-	/// id and method are required; a null method fails serialization.
+	/// id and method are required; a null id or method is left off the wire and nothing throws.
 	/// </summary>
 	[System.Serializable]
 	[ProtoContract(Name=@"EntityMessage")]
