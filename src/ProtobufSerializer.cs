@@ -1,4 +1,4 @@
-#pragma warning disable CS1591, CS0612, NStack4595, IDE1006, IDE0057
+#pragma warning disable CS1591, CS0612, IDE1006, IDE0057
 namespace mobile.server
 {
     /// <summary>
@@ -886,4 +886,4 @@ namespace mobile.server
         }
     }
 }
-#pragma warning restore CS1591, CS0612, NStack4595, IDE1006, IDE0057
+#pragma warning restore CS1591, CS0612, IDE1006, IDE0057
