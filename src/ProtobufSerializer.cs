@@ -112,7 +112,7 @@ namespace mobile.server
         /// <summary>
         /// A null boxed value reads into the enum's default instead of failing the cast.
         /// </summary>
-        internal static object _1(object value, global::ProtoBuf.ProtoReader source) => value is not null ? Read((global::mobile.server.ConnectServerReply.ReplyType)value, source) : Read(default(global::mobile.server.ConnectServerReply.ReplyType), source);
+        internal static object ReadReplyType(object value, global::ProtoBuf.ProtoReader source) => value is not null ? Read((global::mobile.server.ConnectServerReply.ReplyType)value, source) : Read(default(global::mobile.server.ConnectServerReply.ReplyType), source);
         private static void Write(global::mobile.server.ConnectServerReply.ReplyType value__, global::ProtoBuf.ProtoWriter dest)
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
@@ -186,7 +186,7 @@ namespace mobile.server
             }
             if (obj is global::ProtoBuf.IExtensible e) global::ProtoBuf.ProtoWriter.AppendExtensionData(e, dest);
         }
-        internal static object _3(object value, global::ProtoBuf.ProtoReader source) => value is not null ? Read((global::mobile.server.ConnectServerRequest.RequestType)value, source) : Read(default(global::mobile.server.ConnectServerRequest.RequestType), source);
+        internal static object ReadRequestType(object value, global::ProtoBuf.ProtoReader source) => value is not null ? Read((global::mobile.server.ConnectServerRequest.RequestType)value, source) : Read(default(global::mobile.server.ConnectServerRequest.RequestType), source);
         private static void Write(global::mobile.server.ConnectServerRequest.RequestType value__, global::ProtoBuf.ProtoWriter dest)
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
@@ -418,7 +418,7 @@ namespace mobile.server
             }
             if (obj is global::ProtoBuf.IExtensible e) global::ProtoBuf.ProtoWriter.AppendExtensionData(e, dest);
         }
-        internal static object _12(object value, global::ProtoBuf.ProtoReader source) => value is not null ? Read((global::mobile.server.ServerInfo.SvrType)value, source) : Read(default(global::mobile.server.ServerInfo.SvrType), source);
+        internal static object ReadSvrType(object value, global::ProtoBuf.ProtoReader source) => value is not null ? Read((global::mobile.server.ServerInfo.SvrType)value, source) : Read(default(global::mobile.server.ServerInfo.SvrType), source);
         /// <summary>
         /// NormalServer is the only accepted value. Since it maps to 1, the enum's zero value is rejected
         /// on both write and read.
@@ -500,9 +500,9 @@ namespace mobile.server
             switch (key)
             {
                 case 0: return Read((global::mobile.server.ConnectServerReply)value, source);
-                case 1: return _1(value, source);
+                case 1: return ReadReplyType(value, source);
                 case 2: return Read((global::mobile.server.ConnectServerRequest)value, source);
-                case 3: return _3(value, source);
+                case 3: return ReadRequestType(value, source);
                 case 4: return Read((global::mobile.server.EncryptString)value, source);
                 case 5: return Read((global::mobile.server.EntityInfo)value, source);
                 case 6: return Read((global::mobile.server.EntityMailbox)value, source);
@@ -511,7 +511,7 @@ namespace mobile.server
                 case 9: return Read((global::mobile.server.Md5OrIndex)value, source);
                 case 10: return Read((global::mobile.server.OutBandInfo)value, source);
                 case 11: return Read((global::mobile.server.ServerInfo)value, source);
-                case 12: return _12(value, source);
+                case 12: return ReadSvrType(value, source);
                 case 13: return Read((global::mobile.server.SessionKey)value, source);
                 case 14: return Read((global::mobile.server.SessionSeed)value, source);
                 case 15: return Read((global::mobile.server.Void)value, source);
