@@ -383,11 +383,8 @@ namespace mobile.server
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, dest);
                 global::ProtoBuf.ProtoWriter.WriteBytes(obj.ip, dest);
             }
-            {
-                var value__ = obj.port;
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
-                global::ProtoBuf.ProtoWriter.WriteInt32(value__, dest);
-            }
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
+            global::ProtoBuf.ProtoWriter.WriteInt32(obj.port, dest);
             {
                 // sid, banclient and svrtype are skipped when 0 or false. An absent field on read
                 // leaves the constructed value in place.
@@ -457,13 +454,10 @@ namespace mobile.server
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, dest);
                 global::ProtoBuf.ProtoWriter.WriteBytes(obj.session_key, dest);
             }
-            {
-                // seed is always written as a plain Variant. A negative long therefore takes ten
-                // bytes, and 0 is still sent explicitly.
-                var value__ = obj.seed;
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
-                global::ProtoBuf.ProtoWriter.WriteInt64(value__, dest);
-            }
+            // seed is always written as a plain Variant. A negative long therefore takes ten
+            // bytes, and 0 is still sent explicitly.
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
+            global::ProtoBuf.ProtoWriter.WriteInt64(obj.seed, dest);
             if(obj.random_padding_tail != null)
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.String, dest);
@@ -475,11 +469,8 @@ namespace mobile.server
         {
             if (obj.GetType() != typeof(global::mobile.server.SessionSeed))
                 global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::mobile.server.SessionSeed), obj.GetType());
-            {
-                var value__ = obj.seed;
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
-                global::ProtoBuf.ProtoWriter.WriteInt64(value__, dest);
-            }
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
+            global::ProtoBuf.ProtoWriter.WriteInt64(obj.seed, dest);
             if (obj is global::ProtoBuf.IExtensible e) global::ProtoBuf.ProtoWriter.AppendExtensionData(e, dest);
         }
         /// <summary>
