@@ -107,7 +107,7 @@ namespace mobile.server
             }
             // Unknown fields captured on read are written back last. A message passed through this
             // model keeps fields it does not understand.
-            if (obj is global::ProtoBuf.IExtensible e) global::ProtoBuf.ProtoWriter.AppendExtensionData(e, dest);
+            global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
         }
         /// <summary>
         /// A null boxed value reads into the enum's default instead of failing the cast.
@@ -184,7 +184,7 @@ namespace mobile.server
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.String, dest);
                 global::ProtoBuf.ProtoWriter.WriteBytes(obj.authmsg, dest);
             }
-            if (obj is global::ProtoBuf.IExtensible e) global::ProtoBuf.ProtoWriter.AppendExtensionData(e, dest);
+            global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
         }
         internal static object ReadRequestType(object value, global::ProtoBuf.ProtoReader source) => value is not null ? Read((global::mobile.server.ConnectServerRequest.RequestType)value, source) : Read(default(global::mobile.server.ConnectServerRequest.RequestType), source);
         private static void Write(global::mobile.server.ConnectServerRequest.RequestType value__, global::ProtoBuf.ProtoWriter dest)
@@ -220,7 +220,7 @@ namespace mobile.server
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, dest);
                 global::ProtoBuf.ProtoWriter.WriteBytes(obj.encryptstr, dest);
             }
-            if (obj is global::ProtoBuf.IExtensible e) global::ProtoBuf.ProtoWriter.AppendExtensionData(e, dest);
+            global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
         }
         private static void Write(global::mobile.server.EntityInfo obj, global::ProtoBuf.ProtoWriter dest)
         {
@@ -250,7 +250,7 @@ namespace mobile.server
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.String, dest);
                 global::ProtoBuf.ProtoWriter.WriteBytes(obj.info, dest);
             }
-            if (obj is global::ProtoBuf.IExtensible e) global::ProtoBuf.ProtoWriter.AppendExtensionData(e, dest);
+            global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
         }
         private static void Write(global::mobile.server.EntityMailbox obj, global::ProtoBuf.ProtoWriter dest)
         {
@@ -268,7 +268,7 @@ namespace mobile.server
                 Write(obj.serverinfo, dest);
                 global::ProtoBuf.ProtoWriter.EndSubItem(tmp, dest);
             }
-            if (obj is global::ProtoBuf.IExtensible e) global::ProtoBuf.ProtoWriter.AppendExtensionData(e, dest);
+            global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
         }
         private static void Write(global::mobile.server.EntityMessage obj, global::ProtoBuf.ProtoWriter dest)
         {
@@ -304,7 +304,7 @@ namespace mobile.server
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteBoolean(obj.reliable, dest);
             }
-            if (obj is global::ProtoBuf.IExtensible e) global::ProtoBuf.ProtoWriter.AppendExtensionData(e, dest);
+            global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
         }
         private static void Write(global::mobile.server.GlobalEntityMessage obj, global::ProtoBuf.ProtoWriter dest)
         {
@@ -334,7 +334,7 @@ namespace mobile.server
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteBoolean(obj.reliable, dest);
             }
-            if (obj is global::ProtoBuf.IExtensible e) global::ProtoBuf.ProtoWriter.AppendExtensionData(e, dest);
+            global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
         }
         private static void Write(global::mobile.server.Md5OrIndex obj, global::ProtoBuf.ProtoWriter dest)
         {
@@ -356,7 +356,7 @@ namespace mobile.server
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.SignedVariant, dest);
                 global::ProtoBuf.ProtoWriter.WriteInt32(value__, dest);
             }
-            if (obj is global::ProtoBuf.IExtensible e) global::ProtoBuf.ProtoWriter.AppendExtensionData(e, dest);
+            global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
         }
         private static void Write(global::mobile.server.OutBandInfo obj, global::ProtoBuf.ProtoWriter dest)
         {
@@ -372,7 +372,7 @@ namespace mobile.server
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, dest);
                 global::ProtoBuf.ProtoWriter.WriteBytes(obj.message, dest);
             }
-            if (obj is global::ProtoBuf.IExtensible e) global::ProtoBuf.ProtoWriter.AppendExtensionData(e, dest);
+            global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
         }
         private static void Write(global::mobile.server.ServerInfo obj, global::ProtoBuf.ProtoWriter dest)
         {
@@ -413,7 +413,7 @@ namespace mobile.server
                     global::ProtoBuf.ProtoWriter.WriteInt32(value__, dest);
                 }
             }
-            if (obj is global::ProtoBuf.IExtensible e) global::ProtoBuf.ProtoWriter.AppendExtensionData(e, dest);
+            global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
         }
         internal static object ReadSvrType(object value, global::ProtoBuf.ProtoReader source) => value is not null ? Read((global::mobile.server.ServerInfo.SvrType)value, source) : Read(default(global::mobile.server.ServerInfo.SvrType), source);
         /// <summary>
@@ -463,7 +463,7 @@ namespace mobile.server
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.String, dest);
                 global::ProtoBuf.ProtoWriter.WriteBytes(obj.random_padding_tail, dest);
             }
-            if (obj is global::ProtoBuf.IExtensible e) global::ProtoBuf.ProtoWriter.AppendExtensionData(e, dest);
+            global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
         }
         private static void Write(global::mobile.server.SessionSeed obj, global::ProtoBuf.ProtoWriter dest)
         {
@@ -471,7 +471,7 @@ namespace mobile.server
                 global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::mobile.server.SessionSeed), obj.GetType());
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt64(obj.seed, dest);
-            if (obj is global::ProtoBuf.IExtensible e) global::ProtoBuf.ProtoWriter.AppendExtensionData(e, dest);
+            global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
         }
         /// <summary>
         /// Void has no fields of its own. Only extension data, if any, is written.
@@ -480,7 +480,7 @@ namespace mobile.server
         {
             if (obj.GetType() != typeof(global::mobile.server.Void))
                 global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::mobile.server.Void), obj.GetType());
-            if (obj is global::ProtoBuf.IExtensible e) global::ProtoBuf.ProtoWriter.AppendExtensionData(e, dest);
+            global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
         }
         /// <summary>
         /// Keys match knownTypes indexes, the same as in Serialize. The enum keys (1, 3, 12) go
@@ -553,7 +553,7 @@ namespace mobile.server
                 // IExtensible. This keeps them for Write to send back.
                 default:
                     if (obj is null) { obj = new global::mobile.server.ConnectServerReply(); global::ProtoBuf.ProtoReader.NoteObject(obj, source); }
-                    source.AppendExtensionData(obj as global::ProtoBuf.IExtensible);
+                    source.AppendExtensionData(obj);
                     break;
             }
             // Empty input still yields a new, registered instance, so callers never get null from
@@ -596,7 +596,7 @@ namespace mobile.server
                     break;
                 default:
                     if (obj is null) { obj = new global::mobile.server.ConnectServerRequest(); global::ProtoBuf.ProtoReader.NoteObject(obj, source); }
-                    source.AppendExtensionData(obj as global::ProtoBuf.IExtensible);
+                    source.AppendExtensionData(obj);
                     break;
             }
             if (obj is null) { obj = new global::mobile.server.ConnectServerRequest(); global::ProtoBuf.ProtoReader.NoteObject(obj, source); }
@@ -613,7 +613,7 @@ namespace mobile.server
                     break;
                 default:
                     if (obj is null) { obj = new global::mobile.server.EncryptString(); global::ProtoBuf.ProtoReader.NoteObject(obj, source); }
-                    source.AppendExtensionData(obj as global::ProtoBuf.IExtensible);
+                    source.AppendExtensionData(obj);
                     break;
             }
             if (obj is null) { obj = new global::mobile.server.EncryptString(); global::ProtoBuf.ProtoReader.NoteObject(obj, source); }
@@ -642,7 +642,7 @@ namespace mobile.server
                     break;
                 default:
                     if (obj is null) { obj = new global::mobile.server.EntityInfo(); global::ProtoBuf.ProtoReader.NoteObject(obj, source); }
-                    source.AppendExtensionData(obj as global::ProtoBuf.IExtensible);
+                    source.AppendExtensionData(obj);
                     break;
             }
             if (obj is null) { obj = new global::mobile.server.EntityInfo(); global::ProtoBuf.ProtoReader.NoteObject(obj, source); }
@@ -663,7 +663,7 @@ namespace mobile.server
                     break;
                 default:
                     if (obj is null) { obj = new global::mobile.server.EntityMailbox(); global::ProtoBuf.ProtoReader.NoteObject(obj, source); }
-                    source.AppendExtensionData(obj as global::ProtoBuf.IExtensible);
+                    source.AppendExtensionData(obj);
                     break;
             }
             if (obj is null) { obj = new global::mobile.server.EntityMailbox(); global::ProtoBuf.ProtoReader.NoteObject(obj, source); }
@@ -696,7 +696,7 @@ namespace mobile.server
                     break;
                 default:
                     if (obj is null) { obj = new global::mobile.server.EntityMessage(); global::ProtoBuf.ProtoReader.NoteObject(obj, source); }
-                    source.AppendExtensionData(obj as global::ProtoBuf.IExtensible);
+                    source.AppendExtensionData(obj);
                     break;
             }
             if (obj is null) { obj = new global::mobile.server.EntityMessage(); global::ProtoBuf.ProtoReader.NoteObject(obj, source); }
@@ -725,7 +725,7 @@ namespace mobile.server
                     break;
                 default:
                     if (obj is null) { obj = new global::mobile.server.GlobalEntityMessage(); global::ProtoBuf.ProtoReader.NoteObject(obj, source); }
-                    source.AppendExtensionData(obj as global::ProtoBuf.IExtensible);
+                    source.AppendExtensionData(obj);
                     break;
             }
             if (obj is null) { obj = new global::mobile.server.GlobalEntityMessage(); global::ProtoBuf.ProtoReader.NoteObject(obj, source); }
@@ -750,7 +750,7 @@ namespace mobile.server
                     break;
                 default:
                     if (obj is null) { obj = new global::mobile.server.Md5OrIndex(); global::ProtoBuf.ProtoReader.NoteObject(obj, source); }
-                    source.AppendExtensionData(obj as global::ProtoBuf.IExtensible);
+                    source.AppendExtensionData(obj);
                     break;
             }
             if (obj is null) { obj = new global::mobile.server.Md5OrIndex(); global::ProtoBuf.ProtoReader.NoteObject(obj, source); }
@@ -771,7 +771,7 @@ namespace mobile.server
                     break;
                 default:
                     if (obj is null) { obj = new global::mobile.server.OutBandInfo(); global::ProtoBuf.ProtoReader.NoteObject(obj, source); }
-                    source.AppendExtensionData(obj as global::ProtoBuf.IExtensible);
+                    source.AppendExtensionData(obj);
                     break;
             }
             if (obj is null) { obj = new global::mobile.server.OutBandInfo(); global::ProtoBuf.ProtoReader.NoteObject(obj, source); }
@@ -806,7 +806,7 @@ namespace mobile.server
                     break;
                 default:
                     if (obj is null) { obj = new global::mobile.server.ServerInfo(); global::ProtoBuf.ProtoReader.NoteObject(obj, source); }
-                    source.AppendExtensionData(obj as global::ProtoBuf.IExtensible);
+                    source.AppendExtensionData(obj);
                     break;
             }
             if (obj is null) { obj = new global::mobile.server.ServerInfo(); global::ProtoBuf.ProtoReader.NoteObject(obj, source); }
@@ -837,7 +837,7 @@ namespace mobile.server
                     break;
                 default:
                     if (obj is null) { obj = new global::mobile.server.SessionKey(); global::ProtoBuf.ProtoReader.NoteObject(obj, source); }
-                    source.AppendExtensionData(obj as global::ProtoBuf.IExtensible);
+                    source.AppendExtensionData(obj);
                     break;
             }
             if (obj is null) { obj = new global::mobile.server.SessionKey(); global::ProtoBuf.ProtoReader.NoteObject(obj, source); }
@@ -854,7 +854,7 @@ namespace mobile.server
                     break;
                 default:
                     if (obj is null) { obj = new global::mobile.server.SessionSeed(); global::ProtoBuf.ProtoReader.NoteObject(obj, source); }
-                    source.AppendExtensionData(obj as global::ProtoBuf.IExtensible);
+                    source.AppendExtensionData(obj);
                     break;
             }
             if (obj is null) { obj = new global::mobile.server.SessionSeed(); global::ProtoBuf.ProtoReader.NoteObject(obj, source); }
@@ -863,13 +863,12 @@ namespace mobile.server
         private static global::mobile.server.Void Read(global::mobile.server.Void obj, global::ProtoBuf.ProtoReader source)
         {
             int field;
-            // Every field is unknown to Void. Each one is kept as extension data, or passed over
-            // when the type is not IExtensible.
+            // Every field is unknown to Void. Each one is kept as extension data.
             while ((field = source.ReadFieldHeader()) > 0) switch (field)
             {
                 default:
                     if (obj is null) { obj = new global::mobile.server.Void(); global::ProtoBuf.ProtoReader.NoteObject(obj, source); }
-                    source.AppendExtensionData(obj as global::ProtoBuf.IExtensible);
+                    source.AppendExtensionData(obj);
                     break;
             }
             if (obj is null) { obj = new global::mobile.server.Void(); global::ProtoBuf.ProtoReader.NoteObject(obj, source); }
