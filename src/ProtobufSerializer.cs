@@ -389,7 +389,7 @@ namespace mobile.server
                 // sid, banclient and svrtype are skipped when 0 or false. An absent field on read
                 // leaves the constructed value in place.
                 var value__ = obj.sid;
-                if (value__ != (default)) // swallow default values
+                if (value__ != default) // swallow default values
                 {
                     global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
                     global::ProtoBuf.ProtoWriter.WriteInt32(value__, dest);
@@ -397,7 +397,7 @@ namespace mobile.server
             }
             {
                 var value__ = obj.banclient;
-                if (value__ != (default)) // swallow default values
+                if (value__ != default) // swallow default values
                 {
                     global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest);
                     global::ProtoBuf.ProtoWriter.WriteBoolean(value__, dest);
@@ -407,7 +407,7 @@ namespace mobile.server
                 // svrtype is a plain int here and is not checked against SvrType. Any number,
                 // including ones SvrType rejects, passes through.
                 var value__ = obj.svrtype;
-                if (value__ != (default)) // swallow default values
+                if (value__ != default) // swallow default values
                 {
                     global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, dest);
                     global::ProtoBuf.ProtoWriter.WriteInt32(value__, dest);
